@@ -28,9 +28,8 @@ namespace Content_Checker
        
         public static string filter_file
         {
-            // Includes a leading slash, so it is joined to "/lib" paths directly; used on its own
-            // it is a path from the drive root.
-            get { return "/filterMap.csv"; }
+            // The filter file inside FilterPath, the lib folder beside the program.
+            get { return FilterPath + "filterMap.csv"; }
         }
 
         public static List<FilterResult> filterResults
@@ -64,16 +63,16 @@ namespace Content_Checker
 
         public static void make_path()
         {
-            bool exists = System.IO.Directory.Exists(Application.StartupPath + "/lib/");
-            if (!exists) System.IO.Directory.CreateDirectory(Application.StartupPath + "/lib/");
+            bool exists = System.IO.Directory.Exists(FilterPath);
+            if (!exists) System.IO.Directory.CreateDirectory(FilterPath);
         }
 
         public static void data_file()
         {
-            bool exists = System.IO.File.Exists(Application.StartupPath + "/lib/" + filter_file);
+            bool exists = System.IO.File.Exists(filter_file);
             if (!exists)
             {
-                FileStream fs = System.IO.File.Create(Application.StartupPath + "/lib/" + filter_file);
+                FileStream fs = System.IO.File.Create(filter_file);
                 fs.Close();
                 // Fills the newly created file with the header and three default filters.
                 populate_filter();

@@ -246,7 +246,7 @@ namespace Content_Checker
 				inputGood = false;
 				filterName_textbox.Style = MetroFramework.MetroColorStyle.Red;
 			}
-			if (string.IsNullOrEmpty(filter_filter)) {
+			if (string.IsNullOrEmpty(filter_filter) || !Common.IsRegexPatternValid(filter_filter)) {
 				inputGood = false;
 				filterFilter__textbox.Style = MetroFramework.MetroColorStyle.Red;
 			}

@@ -169,9 +169,6 @@ namespace Content_Checker
             // make a Common instance
             new Common();
 
-            // make a Filters instance
-            new Filters();
-
             // setup Reports and Filters
             Content_Checker.Reports.make_path();
             Content_Checker.Filters.make_path();
@@ -179,6 +176,9 @@ namespace Content_Checker
             // This runs after make_path so that the filter file is looked for in a folder that is
             // already there.
             Content_Checker.Filters.data_file();
+
+            // make a Filters instance
+            new Filters();
 
             // set the default view settings
             mainStatusStrip.ForeColor = System.Drawing.Color.Blue;
