@@ -95,7 +95,7 @@ namespace Content_Checker
                 System.IO.FileInfo fi = new System.IO.FileInfo(report);
                 string partialName = report.Replace(Common.default_path, "");
                 string[] pnames = partialName.Split('\\');
-                pnames[0] = pnames[0].Replace("/reports/", "");
+                pnames[0] = fi.Directory.Name;
                 ReportMap report_info = new ReportMap();
                 report_info = GetReportInformationXML(pnames[0]);
                 string[] nameDate = report_info.reportDate.Split('_');
