@@ -34,6 +34,7 @@ namespace Content_Checker
         private ToolStripMenuItem toolStripMenuItem2;
         private ToolStripMenuItem toolStripMenuItem3;
         private ToolStripMenuItem toolStripMenuItem4;
+        private ToolStripMenuItem toolStripMenuItem5;
         private MetroPanel settingsPanel;
         private MetroTabControl metroTabControl1;
         private MetroTabPage metroTabPage3;
@@ -53,6 +54,7 @@ namespace Content_Checker
         private MetroTile jobOpenReportsPathGo;
         private MetroPanel mainPanel;
         private MetroTabControl maintabs;
+        private MetroTabPage startTab;
         private MetroTabPage filescanTab;
         private MetroLabel s_size;
         private MetroTile job_loadfolderGo;
