@@ -99,8 +99,10 @@ namespace Content_Checker.Tests
                         }
                     }
                 }
-                catch (SocketException) { }
-                catch (ObjectDisposedException) { }
+                catch (Exception)
+                {
+                    // stopped by the test
+                }
             }) { IsBackground = true }.Start();
             return listener;
         }
@@ -134,8 +136,10 @@ namespace Content_Checker.Tests
                         context.Response.Close();
                     }
                 }
-                catch (HttpListenerException) { }
-                catch (ObjectDisposedException) { }
+                catch (Exception)
+                {
+                    // stopped by the test
+                }
             }) { IsBackground = true }.Start();
             return listener;
         }
