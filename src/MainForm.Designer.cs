@@ -447,6 +447,7 @@ namespace Content_Checker
 		}
 
 		#endregion
+
 		#region Windows Form Designer generated code
 
 		private void InitializeComponent()
