@@ -104,7 +104,7 @@ namespace Content_Checker
 
 		void save_filters(object sender, EventArgs e) {
 
-			DialogResult dialogResult = MetroMessageBox.Show(this, "You are about to save  " + (FiltersGrid.Rows.Count - 1) + " filters, Are you sure you want to do this?", "Filters Save", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			DialogResult dialogResult = MetroMessageBox.Show(this, "You are about to save  " + FiltersGrid.Rows.Count + " filters, Are you sure you want to do this?", "Filters Save", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			switch (dialogResult.ToString()) {
 				case "Yes":
 					Filters.save(FiltersGrid,Filters.filter_file);

@@ -571,14 +571,14 @@ namespace Content_Checker
             List<FilterResult> UserFilterResults = new List<FilterResult>();
 
             // intup array of info
-            string[] allURIs = UrlsToScan.Text.Split('\n');
+            string[] allURIs = UrlsToScan.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
 
             ContentChecker.reset();
             ContentChecker.JobType = "URL Scan";
 
             UrlScanProgress.Value = 0;
-            // The maximum counts every line, including the lines that are skipped. If some lines
+            // The maximum counts every URL, including the ones that are skipped. If some URLs
             // are skipped, the bar never reaches the end.
             UrlScanProgress.Maximum = allURIs.Length * Filters.Items.Count;
 

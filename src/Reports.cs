@@ -110,7 +110,7 @@ namespace Content_Checker
             filename = Common.CleanInput(filename);
             if(matches != null)
             {
-                using(StreamWriter sw = new StreamWriter(Reports.reports_path + reportname + "\\" + filename + ".txt"))
+                using(StreamWriter sw = new StreamWriter(Reports.reports_path + reportname + "\\" + filename + ".txt", true))
                 {
                     foreach(string output in matches)
                     {

@@ -32,11 +32,10 @@ namespace Content_Checker.Tests
             return files;
         }
 
-        static void DataScan(MainForm form, bool collect)
+        static void DataScan(MainForm form)
         {
             Go(form, "dataScanGo");
             Find<TextBox>(form, "DATAToScan").Text = Pasted;
-            Find<CheckBox>(form, "CollectDataCheck_DATA").Checked = collect;
             Click(form, "job_scanDATAGo");
         }
 
@@ -79,7 +78,7 @@ namespace Content_Checker.Tests
         public void DataScan_GivesRowsForPastedText()
         {
             var form = Open();
-            DataScan(form, false);
+            DataScan(form);
 
             Assert.Equal(new[]
             {
@@ -100,7 +99,7 @@ namespace Content_Checker.Tests
                 var form = Open();
                 Go(form, "urlScanGo");
                 Find<TextBox>(form, "UrlsToScan").Text = string.Join("\n",
-                    "http://127.0.0.1:" + port + "/one", "http://127.0.0.1:" + FreePort() + "/gone", "http://127.0.0.1:" + port + "/two");
+                    "http://127.0.0.1:" + port + "/one", "", "http://127.0.0.1:" + FreePort() + "/gone", "http://127.0.0.1:" + port + "/two", "");
                 Click(form, "job_scanUrlsGo");
 
                 Assert.Equal(new[]
@@ -118,12 +117,13 @@ namespace Content_Checker.Tests
         public void SaveReport_WritesReportAndCollectedValuesPerFilter()
         {
             var form = Open();
-            DataScan(form, true);
-            SaveReport("pasted report!");
+            Find<CheckBox>(form, "CollectDataCheck_files").Checked = true;
+            FileScan(form, TempFile("ann@mail.com bob@mail.org"), TempFile(Pasted));
+            SaveReport("two files!");
 
-            string folder = Reports.ReportsPath + "pastedreport/";
-            Assert.Contains("<JobType>Data Scan</JobType>", File.ReadAllText(folder + "report.xml"));
-            Assert.Equal(new[] { "carl@site.net", "dave@site.net" }, File.ReadAllLines(folder + "emails.txt"));
+            string folder = Reports.ReportsPath + "twofiles/";
+            Assert.Contains("<JobType>Local File Scan</JobType>", File.ReadAllText(folder + "report.xml"));
+            Assert.Equal(new[] { "ann@mail.com", "bob@mail.org", "carl@site.net", "dave@site.net" }, File.ReadAllLines(folder + "emails.txt"));
             Assert.Equal(new[] { "carl@site.net:hunter22" }, File.ReadAllLines(folder + "unpw.txt"));
             Assert.False(File.Exists(folder + "md532.txt"));
         }
@@ -132,7 +132,7 @@ namespace Content_Checker.Tests
         public void ListReports_ShowsSavedReportAndCountsIt()
         {
             var form = Open();
-            DataScan(form, false);
+            DataScan(form);
             SaveReport("listed");
             Go(form, "reportsGo");
             Click(form, "jobReloadArchivesGo");
