@@ -9,7 +9,7 @@ namespace Content_Checker
 {
     public class Common
     {
-        private static string date_format = "dd-MM-yyyy_hh-mm-ss";
+        private static string date_format = "dd-MM-yyyy_HH-mm-ss";
         private static string proxy_port = "8118";
         private static string proxy_ip = "localhost";
         private static bool proxy_use = false;

@@ -36,8 +36,9 @@ namespace Content_Checker
                     Regex rx = new Regex(filter.filterRegex, RegexOptions.IgnoreCase);
 
                     // Matching runs under a 1000 ms limit; on timeout the result is null and the
-                    // following Cast throws.
+                    // filter is passed over.
                     MatchCollection res = WithTimeout<MatchCollection>(() => rx.Matches(text), 1000);
+                    if (res == null) continue;
 
                     var matchResult = res.Cast<Match>().Select(m => m.Value).ToList();
 
@@ -76,9 +77,9 @@ namespace Content_Checker
 
                     MatchCollection res = WithTimeout<MatchCollection>(() => rx.Matches(text), 1000);
 
-                    // Active filters with no matches are still added to the results, keeping their
-                    // counts as loaded.
-                    if (res.Count > 0)
+                    // Active filters with no matches, or whose match timed out (null), are still
+                    // added to the results, keeping their counts as loaded.
+                    if (res != null && res.Count > 0)
                     {
                         var matchResult = res.Cast<Match>().Select(m => m.Value).ToList();
 

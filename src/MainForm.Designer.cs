@@ -138,13 +138,15 @@ namespace Content_Checker
 			}
 			if (newDATAReportName.Text.Length > 5) {
 				job_archiveDATAReportGo.Enabled = true;
-				ContentCheckerToolTip.SetToolTip(job_archiveURLReportGo, "Save this scan in the reports archive.");
+				ContentCheckerToolTip.SetToolTip(job_archiveDATAReportGo, "Save this scan in the reports archive.");
 			} else {
 				job_archiveDATAReportGo.Enabled = false;
 			}
 		}
 
 		void reportsGrid_GetReport(object sender, DataGridViewCellEventArgs e) {
+			// A double click on the column headers has no report.
+			if (e.RowIndex < 0) return;
 		   ReportData data = new ReportData(ReportsGrid.Rows[e.RowIndex].Cells["ReportsGrid_Column_Name"].Value.ToString());
 			data.Show();
 		}
@@ -160,6 +162,8 @@ namespace Content_Checker
 		}
 
 		void test_filter(object sender, EventArgs e) {
+			// A pattern that does not parse is marked on its box, as mod_filters marks it.
+			if (!Common.IsRegexPatternValid(filterFilter__textbox.Text)) { filterFilter__textbox.Style = MetroFramework.MetroColorStyle.Red; return; }
 			Regex filterRegex = new Regex(filterFilter__textbox.Text, RegexOptions.IgnoreCase);
 			MatchCollection filterMatches = filterRegex.Matches(FilterTestData_richTextBox.Text);
 			FilterTestData_richTextBox.Text = FilterTestData_richTextBox.Text.ToString();

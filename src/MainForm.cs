@@ -256,6 +256,9 @@ namespace Content_Checker
             // lock the job go button for scanning
             button7.Enabled = false;
             textBox2.Enabled = true;
+            // the save buttons follow their report names again, and Collect Data the file selection
+            reportNameChange(null, null);
+            CollectDataCheck_files.Enabled = FilesToScan.SelectedItems.Count > 0;
         }
 
         /// <summary>
@@ -410,14 +413,17 @@ namespace Content_Checker
                 FilesToScan.SelectionMode = SelectionMode.MultiSimple;
                 selectAllCheck.Checked = false;
 
+                long total_size = 0;
                 List<String> fileSelect = new List<string>(allfiles);
                 foreach (String file in fileSelect)
                 {
                     FilesToScan.Items.Add(file);
+                    total_size = total_size + new FileInfo(file).Length;
                 }
                 
                 FileScanProgress.Value = 0;
                 this.selectAllCheck.Enabled = true;
+                l_size.Text = Common.ConvertBytesToMegabytes(total_size).ToString("0.00") + "MB";
               
             }
             else
@@ -626,7 +632,7 @@ namespace Content_Checker
                         // empty string, not null.
                         ThisItem.itemUrlTitle = Regex.Match(responseString.ToString(), @"\<title\b[^>]*\>\s*(?<Title>[\s\S]*?)\</title\>", RegexOptions.IgnoreCase).Groups["Title"].Value;
                         // ref the responseString for the filters check
-                        ThisItem.itemFiltersResults = ContentChecker.Check(responseString.ToString(), CollectDataCheck_URL.Checked, FileScanProgress);
+                        ThisItem.itemFiltersResults = ContentChecker.Check(responseString.ToString(), CollectDataCheck_URL.Checked, UrlScanProgress);
                         foreach (FilterMap fm in ThisItem.itemFiltersResults) {
 
                             bool nameExists = UserFilterResults.Any(x => x.filterName == fm.filterName);
@@ -733,8 +739,8 @@ namespace Content_Checker
 
             // populate the temp holder
             ThisItem.itemName = "Raw Data";
-            // This size is read from checked_size, which reset() has just set up. The text's
-            // length is never added to it.
+            // The size is the pasted text's length, which is also the job's checked size.
+            ContentChecker.checked_size = ContentChecker.DataToCheck.Length;
             ThisItem.itemSize = ContentChecker.checked_size ;
             ThisItem.itemType = "data";
 

@@ -89,7 +89,7 @@ namespace Content_Checker
         {
             string[] reports = GetReportsXML();
             dgv.Rows.Clear();
-            List<ReportMap> ReportsList = new List<ReportMap>();
+            ReportsList = new List<ReportMap>();
             foreach (string report in reports)
             {
                 System.IO.FileInfo fi = new System.IO.FileInfo(report);

@@ -12,8 +12,9 @@ namespace Content_Checker
             int s = Rtb.SelectionStart, startIndex = 0, index;
 
             // Matching is case-sensitive and uses the current culture; the search continues after
-            // each hit, so overlapping occurrences are not highlighted.
-            while ((index = Rtb.Text.IndexOf(word, startIndex)) != -1)
+            // each hit, so overlapping occurrences are not highlighted. An empty word, which would
+            // be found at the same index forever, highlights nothing.
+            while (word.Length > 0 && (index = Rtb.Text.IndexOf(word, startIndex)) != -1)
             {
                 Rtb.Select(index, word.Length);
                 Rtb.SelectionColor = color;

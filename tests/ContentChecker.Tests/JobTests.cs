@@ -118,7 +118,10 @@ namespace Content_Checker.Tests
         {
             var form = Open();
             Find<CheckBox>(form, "CollectDataCheck_files").Checked = true;
+            Find<TextBox>(form, "newFileReportName").Text = "two files!";
             FileScan(form, TempFile("ann@mail.com bob@mail.org"), TempFile(Pasted));
+            Assert.True(Find<MetroTile>(form, "job_archivefileReport").Enabled);
+            Assert.True(Find<CheckBox>(form, "CollectDataCheck_files").Enabled);
             SaveReport("two files!");
 
             string folder = Reports.ReportsPath + "twofiles/";
@@ -156,6 +159,7 @@ namespace Content_Checker.Tests
             SaveReport("twofiles");
             Go(form, "reportsGo");
             Click(form, "jobReloadArchivesGo");
+            Call(form, "reportsGrid_GetReport", form, new DataGridViewCellEventArgs(0, -1));
             Call(form, "reportsGrid_GetReport", form, new DataGridViewCellEventArgs(0, 0));
 
             var report = Application.OpenForms.OfType<ReportData>().Single();

@@ -89,6 +89,18 @@ namespace Content_Checker.Tests
             text.Text = "no number";
             Click(form, "job_FilterCheckGo");
             Assert.Equal(Color.Red, text.BackColor);
+
+            // a pattern that also matches empty text highlights its non-empty matches
+            var pattern = Find<MetroTextBox>(form, "filterFilter__textbox");
+            pattern.Text = @"\d*";
+            text.Text = "call 555 now";
+            Within(() => ((Button)Find<Control>(form, "job_FilterCheckGo")).PerformClick());
+            text.Select(5, 3);
+            Assert.Equal(Color.Yellow, text.SelectionBackColor);
+
+            pattern.Text = "([a-z";
+            Click(form, "job_FilterCheckGo");
+            Assert.Equal(MetroColorStyle.Red, pattern.Style);
         }
 
         [Fact]

@@ -57,6 +57,18 @@ namespace Content_Checker.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Runs the action on a thread of its own and fails the test when it has not ended in ten seconds.
+        /// </summary>
+        protected static void Within(Action action)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { action(); } catch (Exception e) { error = e; } }) { IsBackground = true };
+            thread.Start();
+            Assert.True(thread.Join(10000), "still running after ten seconds");
+            if (error != null) throw error;
+        }
+
         protected static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
