@@ -24,8 +24,6 @@ namespace Content_Checker
         
         public static void Checks(string text, bool CollectData, MetroProgressBar pb)
         {
-            var CC = new ContentChecker();
-            
             // Counts are added to the existing totals, so repeated calls accumulate across texts;
             // the distinct count is per call, so a value found in two calls is counted as unique
             // twice.
@@ -67,7 +65,6 @@ namespace Content_Checker
         public static List<FilterMap> Check(string text, bool CollectData, MetroProgressBar pb)
         {
             var results = new List<FilterMap>();
-            var CC = new ContentChecker();
             Filters.load();
             foreach (var filter in Filters.Items)
             {

@@ -138,7 +138,7 @@ namespace Content_Checker
             if (gridIn.RowCount > 0)
             {
                 string value = "";
-                DataGridViewRow dr = new DataGridViewRow();
+                DataGridViewRow dr;
                 StreamWriter sw = new StreamWriter(outputFile);
 
                 for (int i = 0; i <= gridIn.Columns.Count - 1; i++)

@@ -274,7 +274,6 @@ namespace Content_Checker
 			if (inputGood) {
 				if ((dupName) || (dupFilter)) {
 					int rowNumber = FiltersGrid.Rows.Count == 0 ? 0 : FiltersGrid.Rows.Count;
-					Boolean ckrbxValue = filterActive_checkbox.Checked == true ? true : false;
 
 					DialogResult dialogResult = MetroMessageBox.Show(this, "Duplicate filter data detected \r Select Yes to update duplicate or No to add a new entry \r Cancel to make no changes.", "Filter Update ", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 					switch (dialogResult.ToString()) {
@@ -282,7 +281,7 @@ namespace Content_Checker
 							// Update Filter Values
 							if (dupName) rowNumber = Common.in_row_Index(FiltersGrid, "FiltersGrid_Column_Name", filter_name);
 							if (dupFilter) rowNumber = Common.in_row_Index(FiltersGrid, "FiltersGrid_Column_Filter", filter_filter);
-							FiltersGrid.Rows[rowNumber].SetValues(new object[] { ckrbxValue, filter_name, filter_desc, filter_filter });
+							FiltersGrid.Rows[rowNumber].SetValues(new object[] { filter_active, filter_name, filter_desc, filter_filter });
 							Filters.save(FiltersGrid, Filters.filter_file);
 							Filters.populate(FiltersGrid);
 							Common.update_tile_count(filtersGo, FiltersGrid.Rows.Count);
@@ -290,7 +289,7 @@ namespace Content_Checker
 							break;
 						case "No":
 							// Add Filter Values
-							FiltersGrid.Rows.Insert(rowNumber, new object[] { ckrbxValue, filter_name, filter_desc, filter_filter });
+							FiltersGrid.Rows.Insert(rowNumber, new object[] { filter_active, filter_name, filter_desc, filter_filter });
 							Filters.save(FiltersGrid, Filters.filter_file);
 							Filters.populate(FiltersGrid);
 							Common.update_tile_count(filtersGo, FiltersGrid.Rows.Count);
@@ -302,8 +301,7 @@ namespace Content_Checker
 				} else {
 					// Add Filter Values
 					int rowNumber = FiltersGrid.Rows.Count == 0 ? 0 : FiltersGrid.Rows.Count;
-					Boolean ckrbxValue = filterActive_checkbox.Checked == true ? true : false;
-					FiltersGrid.Rows.Insert(rowNumber, new object[] { ckrbxValue, filter_name, filter_desc, filter_filter });
+					FiltersGrid.Rows.Insert(rowNumber, new object[] { filter_active, filter_name, filter_desc, filter_filter });
 					Filters.save(FiltersGrid, Filters.filter_file);
 					Filters.populate(FiltersGrid);
 					Common.update_tile_count(filtersGo, FiltersGrid.Rows.Count);

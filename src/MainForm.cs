@@ -448,7 +448,7 @@ namespace Content_Checker
             FileResultsGrid.Rows.Clear();
 
             // set instances
-            Filters ContentCheckerFilters = new Filters();
+            new Filters();
 
             // setup local vars for the filters lists
             List<FilterSingleMap> UserFilterList = new List<FilterSingleMap>();
@@ -570,7 +570,7 @@ namespace Content_Checker
             UrlResultsGrid.Rows.Clear();
 
             // set instances
-            Filters ContentCheckerFilters = new Filters();
+            new Filters();
 
             // setup local vars for the filters lists
             List<FilterSingleMap> UserFilterList = new List<FilterSingleMap>();
@@ -699,7 +699,7 @@ namespace Content_Checker
             DATAResultsGrid.Rows.Clear();
 
             // set instances
-            Filters ContentCheckerFilters = new Filters();
+            new Filters();
 
             // setup local vars for the filters lists
             List<FilterSingleMap> UserFilterList = new List<FilterSingleMap>();

@@ -96,8 +96,7 @@ namespace Content_Checker
                 string partialName = report.Replace(Common.default_path, "");
                 string[] pnames = partialName.Split('\\');
                 pnames[0] = fi.Directory.Name;
-                ReportMap report_info = new ReportMap();
-                report_info = GetReportInformationXML(pnames[0]);
+                ReportMap report_info = GetReportInformationXML(pnames[0]);
                 string[] nameDate = report_info.reportDate.Split('_');
                 string[] row = new string[] { pnames[0], nameDate[0], (nameDate[1]).Replace('-', ':'), report_info.reportType, report_info.reportScanSize, report_info.reportScanTime + "s", report_info.reportScanItems };
                 dgv.Rows.Add(row);
@@ -253,7 +252,6 @@ namespace Content_Checker
                     if(reportLocalInfo.reportType == "Local File Scan")
                     {
                         informationRow.itemName = row.SelectSingleNode("ItemName").InnerText;
-                        informationRow.itemScanTime = row.SelectSingleNode("ItemTime").InnerText;
                         informationRow.itemScanTime = row.SelectSingleNode("ItemTime").InnerText;
                         informationRow.ItemDirecty = row.SelectSingleNode("ItemDirecty").InnerText;
                         informationRow.ItemExtension = row.SelectSingleNode("ItemExtension").InnerText;                       
