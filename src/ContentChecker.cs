@@ -131,7 +131,7 @@ namespace Content_Checker
                 {
                     // Percent is unique over found; a zero found count would divide by zero, so it
                     // stays 0.
-                    mm_value = (int)(((double)result.filterUnique / (double)result.filterFound) * 100);
+                    mm_value = (int)(((double)result.filterUnique / result.filterFound) * 100);
                 }
 
                 dgv.Rows.Add(result.filterName, result.filterFound, result.filterUnique, mm_value.ToString());

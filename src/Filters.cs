@@ -102,7 +102,7 @@ namespace Content_Checker
             bool d;
             foreach (var filter in Items)
             {
-                d = filter.filterActive == "true" ? true : false;
+                d = filter.filterActive == "true";
                 dgv.Rows.Add(new object[] { d, filter.filterName, filter.filterDesc, filter.filterRegex });
             }
         }

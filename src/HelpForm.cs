@@ -37,10 +37,10 @@ using MetroFramework.Forms;
                                 // Example: total 40, unique 10 gives (10 / 40) * 100 = 25.
                                 if (mm_array[0] != "0")
                                 {
-                                    mm_value = (int)(((double)Convert.ToInt32(mm_array[1]) / (double)Convert.ToInt32(mm_array[0])) * 100);
+                                    mm_value = (int)(((double)Convert.ToInt32(mm_array[1]) / Convert.ToInt32(mm_array[0])) * 100);
                                 }
 
-                                myDGView.Rows.Add(rd_array[0].ToString(), mm_array[0].ToString(), mm_array[1].ToString(), mm_value.ToString());
+                                myDGView.Rows.Add(rd_array[0], mm_array[0], mm_array[1], mm_value.ToString());
                             }
                         }
                     }

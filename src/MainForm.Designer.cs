@@ -166,7 +166,7 @@ namespace Content_Checker
 			if (!Common.IsRegexPatternValid(filterFilter__textbox.Text)) { filterFilter__textbox.Style = MetroFramework.MetroColorStyle.Red; return; }
 			Regex filterRegex = new Regex(filterFilter__textbox.Text, RegexOptions.IgnoreCase);
 			MatchCollection filterMatches = filterRegex.Matches(FilterTestData_richTextBox.Text);
-			FilterTestData_richTextBox.Text = FilterTestData_richTextBox.Text.ToString();
+			FilterTestData_richTextBox.Text = FilterTestData_richTextBox.Text;
 
 			if (filterMatches.Count > 0) {
 				FilterTestData_richTextBox.BackColor = Color.White;
@@ -243,7 +243,7 @@ namespace Content_Checker
 			string filter_name = filterName_textbox.Text;
 			string filter_desc = filterDescription_textbox.Text;
 			string filter_filter = filterFilter__textbox.Text;
-			bool filter_active = Convert.ToBoolean(filterActive_checkbox.Checked);
+			bool filter_active = filterActive_checkbox.Checked;
 
 			bool inputGood = true;
 			bool dupName = false;
@@ -273,7 +273,7 @@ namespace Content_Checker
 
 			if (inputGood) {
 				if ((dupName) || (dupFilter)) {
-					int rowNumber = FiltersGrid.Rows.Count == 0 ? 0 : FiltersGrid.Rows.Count;
+					int rowNumber = FiltersGrid.Rows.Count;
 
 					DialogResult dialogResult = MetroMessageBox.Show(this, "Duplicate filter data detected \r Select Yes to update duplicate or No to add a new entry \r Cancel to make no changes.", "Filter Update ", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 					switch (dialogResult.ToString()) {
@@ -300,7 +300,7 @@ namespace Content_Checker
 					}
 				} else {
 					// Add Filter Values
-					int rowNumber = FiltersGrid.Rows.Count == 0 ? 0 : FiltersGrid.Rows.Count;
+					int rowNumber = FiltersGrid.Rows.Count;
 					FiltersGrid.Rows.Insert(rowNumber, new object[] { filter_active, filter_name, filter_desc, filter_filter });
 					Filters.save(FiltersGrid, Filters.filter_file);
 					Filters.populate(FiltersGrid);

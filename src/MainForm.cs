@@ -483,8 +483,8 @@ namespace Content_Checker
                 FilterSingleMap ThisItem = new FilterSingleMap();
 
                 // read the data and get the size via the info connector
-                ContentChecker.DataToCheck = System.IO.File.ReadAllText(file.ToString());
-                FileInfo fileInfo = new FileInfo(file.ToString());
+                ContentChecker.DataToCheck = System.IO.File.ReadAllText(file);
+                FileInfo fileInfo = new FileInfo(file);
                 long ThisSize = fileInfo.Length;
                 // The running size comes from the length on disk, not from the length of the
                 // decoded text.
@@ -495,7 +495,7 @@ namespace Content_Checker
                 FileScanProgress.Value = FilesScannedCounter * Filters.Items.Count;
 
                 // populate the temp holder
-                ThisItem.itemName = file.ToString();
+                ThisItem.itemName = file;
                 ThisItem.itemSize = ThisSize;
                 ThisItem.itemType = "file";
                 ThisItem.itemfileInfo = fileInfo;
@@ -622,7 +622,7 @@ namespace Content_Checker
                         // For example, 2 good URLs with 5 filters set the value to 10.
                         UrlScanProgress.Value = ContentChecker.checked_items * Filters.Items.Count;
 
-                        ThisItem.itemName = uri.ToString();
+                        ThisItem.itemName = uri;
                         ThisItem.itemSize = data.Length;
                         ThisItem.itemType = "url";
                         // The stored WebClient is disposed in the finally block below, so later
@@ -630,9 +630,9 @@ namespace Content_Checker
                         ThisItem.itemurlInfo = client;
                         // If there is no title tag, the group is empty and itemUrlTitle becomes an
                         // empty string, not null.
-                        ThisItem.itemUrlTitle = Regex.Match(responseString.ToString(), @"\<title\b[^>]*\>\s*(?<Title>[\s\S]*?)\</title\>", RegexOptions.IgnoreCase).Groups["Title"].Value;
+                        ThisItem.itemUrlTitle = Regex.Match(responseString, @"\<title\b[^>]*\>\s*(?<Title>[\s\S]*?)\</title\>", RegexOptions.IgnoreCase).Groups["Title"].Value;
                         // ref the responseString for the filters check
-                        ThisItem.itemFiltersResults = ContentChecker.Check(responseString.ToString(), CollectDataCheck_URL.Checked, UrlScanProgress);
+                        ThisItem.itemFiltersResults = ContentChecker.Check(responseString, CollectDataCheck_URL.Checked, UrlScanProgress);
                         foreach (FilterMap fm in ThisItem.itemFiltersResults) {
 
                             bool nameExists = UserFilterResults.Any(x => x.filterName == fm.filterName);

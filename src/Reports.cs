@@ -174,7 +174,7 @@ namespace Content_Checker
                     {
                         writer.WriteElementString("ItemTitle", item.itemUrlTitle);
                         writer.WriteElementString("ItemBaseAddress", item.itemurlInfo.BaseAddress.ToString());
-                        writer.WriteElementString("ItemScanTime", item.itemScanTime.ToString());
+                        writer.WriteElementString("ItemScanTime", item.itemScanTime);
                     }
                     writer.WriteStartElement("ItemFilters");
                     foreach (FilterMap item_results in item.itemFiltersResults)
@@ -212,7 +212,7 @@ namespace Content_Checker
             XmlNodeList xmlRow = doc.DocumentElement.SelectNodes("/Report");
             foreach (XmlNode row in xmlRow)
             {
-                Console.Write(row.Name.ToString());
+                Console.Write(row.Name);
                 if (!String.IsNullOrEmpty(row.SelectSingleNode("Name").InnerText))
                 {
                     reportLocalInfo.reportName = row.SelectSingleNode("Name").InnerText;
