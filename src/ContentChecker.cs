@@ -125,16 +125,16 @@ namespace Content_Checker
         {
             foreach (var result in Filters.filterResults)
             {
-                int mm_value = 0;
+                int percent = 0;
 
                 if (result.filterFound != 0)
                 {
                     // Percent is unique over found; a zero found count would divide by zero, so it
                     // stays 0.
-                    mm_value = (int)(((double)result.filterUnique / result.filterFound) * 100);
+                    percent = (int)(((double)result.filterUnique / result.filterFound) * 100);
                 }
 
-                dgv.Rows.Add(result.filterName, result.filterFound, result.filterUnique, mm_value.ToString());
+                dgv.Rows.Add(result.filterName, result.filterFound, result.filterUnique, percent.ToString());
             }
         }
 

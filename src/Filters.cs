@@ -99,11 +99,11 @@ namespace Content_Checker
             load();
 
             dgv.Rows.Clear();
-            bool d;
+            bool active;
             foreach (var filter in Items)
             {
-                d = filter.filterActive == "true";
-                dgv.Rows.Add(new object[] { d, filter.filterName, filter.filterDesc, filter.filterRegex });
+                active = filter.filterActive == "true";
+                dgv.Rows.Add(new object[] { active, filter.filterName, filter.filterDesc, filter.filterRegex });
             }
         }
 

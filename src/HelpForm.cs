@@ -26,21 +26,21 @@ using MetroFramework.Forms;
                         {
                             // Each comma-separated entry is "name:total/unique"; entries that do
                             // not split into exactly two parts on ':' and then on '/' are skipped.
-                            var mm_array = rd_array[1].Split('/');
+                            var counts = rd_array[1].Split('/');
 
-                            if (mm_array.Length == 2)
+                            if (counts.Length == 2)
 
                             {
-                                int mm_value = 0;
+                                int percent = 0;
 
                                 // A zero total would divide by zero, so the percent stays 0.
                                 // Example: total 40, unique 10 gives (10 / 40) * 100 = 25.
-                                if (mm_array[0] != "0")
+                                if (counts[0] != "0")
                                 {
-                                    mm_value = (int)(((double)Convert.ToInt32(mm_array[1]) / Convert.ToInt32(mm_array[0])) * 100);
+                                    percent = (int)(((double)Convert.ToInt32(counts[1]) / Convert.ToInt32(counts[0])) * 100);
                                 }
 
-                                myDGView.Rows.Add(rd_array[0], mm_array[0], mm_array[1], mm_value.ToString());
+                                myDGView.Rows.Add(rd_array[0], counts[0], counts[1], percent.ToString());
                             }
                         }
                     }

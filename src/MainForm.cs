@@ -292,10 +292,10 @@ namespace Content_Checker
                 foreach (string item in FilesToScan.SelectedItems)
                 {
                     CollectDataCheck_files.Enabled = true;
-                    FileInfo test = new FileInfo(item);
+                    FileInfo selectedFile = new FileInfo(item);
                     // Each selected file's size is read again from disk. If a file has been
                     // deleted since it was loaded, FileInfo.Length throws here.
-                    total_size = total_size + test.Length;
+                    total_size = total_size + selectedFile.Length;
                 }
                 s_size.Text = (Common.ConvertBytesToMegabytes(total_size).ToString("0.00") + "MB");
             }
